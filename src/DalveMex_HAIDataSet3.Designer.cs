@@ -1,0 +1,263 @@
+#pragma warning disable 1591
+
+namespace LoginFrm {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("DalveMex_HAIDataSet3")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class DalveMex_HAIDataSet3 : global::System.Data.DataSet {
+        
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class INVOICE_REPORT_NEW_DATADataTable : global::System.Data.TypedTableBase<INVOICE_REPORT_NEW_DATARow> {
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public INVOICE_REPORT_NEW_DATARow AddINVOICE_REPORT_NEW_DATARow(string sbank_name, string sbank_account_no, string sbank_ifsc, string sbank_branch, string sbank_acc_type, string sbank_upi_data, int sbank_status, string sbank_account_name, int sbank_isDefault, string BP_serialNo, string BP_itemcode, int BP_prodcutId, string BP_Itemname, string BP_UOM, double BP_Quantity, decimal BP_SalePrice, decimal BP_Disc, double BP_Tax, decimal BP_Amount, string BP_Description, string BP_HSN, string BP_InvoiceNo, System.DateTime BP_createdTime, System.DateTime BP_updatedtime, decimal BP_GSTVAL, string BP_Remark, int isLogo, int isWaterMArk, int isPaidLabel, string primarycolor, string secondarycolor, int isDriverfiled, int isVechicleNo, int isShippingCost, int isDiscountCost, int isSignature, int isTaxInfo, int isExtrafiled1, int isExtrafield2, int isExtrafiled3, int isExtrafield4, int isExtrafield5, string isExtrafile6, string isExtrafield7, string isExtrafield8, string isExtrafiled9, string isExtrafiled10, string footercontent, int useBillCompany, int Bill_feature_id, int scompany_profile_id, string scompany_name, string scompany_address, string scompany_email_id, string scomapny_phone, string scompany_GST, string scompany_PAN, string scompany_Logo, string scompany_activate_code, int scompany_status, string scompany_package_level, string sSoftVersion, string scompany_website, string scompany_Watermark, string scompany_signature, int inv_type_id, string inv_no, System.DateTime inv_date, string inv_placeofsupply, string inv_billTo, string inv_client_contact, string inv_client_name, string inv_client_address, string inv_client_GST, string inv_sold_by, string inv_client_id, string inv_deliveryterms, string inv_remarks, double inv_applydiscountallamount, double inv_applydisallper, string inv_addreferNo, string inv_refertype, double inv_addshipping, string inv_vechile, System.DateTime inv_payment_date, string inv_payemnt_mode, string inv_payemnt_extra_id, decimal inv_sub_amount, decimal inv_balance, int inv_status, System.DateTime inv_order_date, string inv_order_no, System.DateTime inv_createdtime, System.DateTime inv_updatedtime, decimal inv_paid_amount, decimal inv_grand_amonut, string inv_payment_extra_field, decimal inv_gstamount, string inv_productQty, decimal inv_roundoff, string Expr1, string Expr2) {
+                INVOICE_REPORT_NEW_DATARow rowINVOICE_REPORT_NEW_DATARow = ((INVOICE_REPORT_NEW_DATARow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null,
+                        sbank_name,
+                        sbank_account_no,
+                        sbank_ifsc,
+                        sbank_branch,
+                        sbank_acc_type,
+                        sbank_upi_data,
+                        sbank_status,
+                        sbank_account_name,
+                        sbank_isDefault,
+                        null,
+                        BP_serialNo,
+                        BP_itemcode,
+                        BP_prodcutId,
+                        BP_Itemname,
+                        BP_UOM,
+                        BP_Quantity,
+                        BP_SalePrice,
+                        BP_Disc,
+                        BP_Tax,
+                        BP_Amount,
+                        BP_Description,
+                        BP_HSN,
+                        BP_InvoiceNo,
+                        BP_createdTime,
+                        BP_updatedtime,
+                        BP_GSTVAL,
+                        BP_Remark,
+                        isLogo,
+                        isWaterMArk,
+                        isPaidLabel,
+                        primarycolor,
+                        secondarycolor,
+                        isDriverfiled,
+                        isVechicleNo,
+                        isShippingCost,
+                        isDiscountCost,
+                        isSignature,
+                        isTaxInfo,
+                        isExtrafiled1,
+                        isExtrafield2,
+                        isExtrafiled3,
+                        isExtrafield4,
+                        isExtrafield5,
+                        isExtrafile6,
+                        isExtrafield7,
+                        isExtrafield8,
+                        isExtrafiled9,
+                        isExtrafiled10,
+                        footercontent,
+                        useBillCompany,
+                        Bill_feature_id,
+                        scompany_profile_id,
+                        scompany_name,
+                        scompany_address,
+                        scompany_email_id,
+                        scomapny_phone,
+                        scompany_GST,
+                        scompany_PAN,
+                        scompany_Logo,
+                        scompany_activate_code,
+                        scompany_status,
+                        scompany_package_level,
+                        sSoftVersion,
+                        scompany_website,
+                        scompany_Watermark,
+                        scompany_signature,
+                        null,
+                        inv_type_id,
+                        inv_no,
+                        inv_date,
+                        inv_placeofsupply,
+                        inv_billTo,
+                        inv_client_contact,
+                        inv_client_name,
+                        inv_client_address,
+                        inv_client_GST,
+                        inv_sold_by,
+                        inv_client_id,
+                        inv_deliveryterms,
+                        inv_remarks,
+                        inv_applydiscountallamount,
+                        inv_applydisallper,
+                        inv_addreferNo,
+                        inv_refertype,
+                        inv_addshipping,
+                        inv_vechile,
+                        inv_payment_date,
+                        inv_payemnt_mode,
+                        inv_payemnt_extra_id,
+                        inv_sub_amount,
+                        inv_balance,
+                        inv_status,
+                        inv_order_date,
+                        inv_order_no,
+                        inv_createdtime,
+                        inv_updatedtime,
+                        inv_paid_amount,
+                        inv_grand_amonut,
+                        inv_payment_extra_field,
+                        inv_gstamount,
+                        inv_productQty,
+                        inv_roundoff,
+                        Expr1,
+                        Expr2};
+                rowINVOICE_REPORT_NEW_DATARow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowINVOICE_REPORT_NEW_DATARow);
+                return rowINVOICE_REPORT_NEW_DATARow;
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                INVOICE_REPORT_NEW_DATADataTable cln = ((INVOICE_REPORT_NEW_DATADataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new INVOICE_REPORT_NEW_DATADataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitVars() {
+                this.columnsbank_id = base.Columns["sbank_id"];
+                this.columnsbank_name = base.Columns["sbank_name"];
+                this.columnsbank_account_no = base.Columns["sbank_account_no"];
+                this.columnsbank_ifsc = base.Columns["sbank_ifsc"];
+                this.columnsbank_branch = base.Columns["sbank_branch"];
+                this.columnsbank_acc_type = base.Columns["sbank_acc_type"];
+                this.columnsbank_upi_data = base.Columns["sbank_upi_data"];
+                this.columnsbank_status = base.Columns["sbank_status"];
+                this.columnsbank_account_name = base.Columns["sbank_account_name"];
+                this.columnsbank_isDefault = base.Columns["sbank_isDefault"];
+                this.columnBP_id = base.Columns["BP_id"];
+                this.columnBP_serialNo = base.Columns["BP_serialNo"];
+                this.columnBP_itemcode = base.Columns["BP_itemcode"];
+                this.columnBP_prodcutId = base.Columns["BP_prodcutId"];
+                this.columnBP_Itemname = base.Columns["BP_Itemname"];
+                this.columnBP_UOM = base.Columns["BP_UOM"];
+                this.columnBP_Quantity = base.Columns["BP_Quantity"];
+                this.columnBP_SalePrice = base.Columns["BP_SalePrice"];
+                this.columnBP_Disc = base.Columns["BP_Disc"];
+                this.columnBP_Tax = base.Columns["BP_Tax"];
+                this.columnBP_Amount = base.Columns["BP_Amount"];
+                this.columnBP_Description = base.Columns["BP_Description"];
+                this.columnBP_HSN = base.Columns["BP_HSN"];
+                this.columnBP_InvoiceNo = base.Columns["BP_InvoiceNo"];
+                this.columnBP_createdTime = base.Columns["BP_createdTime"];
+                this.columnBP_updatedtime = base.Columns["BP_updatedtime"];
+                this.columnBP_GSTVAL = base.Columns["BP_GSTVAL"];
+                this.columnBP_Remark = base.Columns["BP_Remark"];
+                this.columnisLogo = base.Columns["isLogo"];
+                this.columnisWaterMArk = base.Columns["isWaterMArk"];
+                this.columnisPaidLabel = base.Columns["isPaidLabel"];
+                this.columnprimarycolor = base.Columns["primarycolor"];
+                this.columnsecondarycolor = base.Columns["secondarycolor"];
+                this.columnisDriverfiled = base.Columns["isDriverfiled"];
+                this.columnisVechicleNo = base.Columns["isVechicleNo"];
+                this.columnisShippingCost = base.Columns["isShippingCost"];
+                this.columnisDiscountCost = base.Columns["isDiscountCost"];
+                this.columnisSignature = base.Columns["isSignature"];
+                this.columnisTaxInfo = base.Columns["isTaxInfo"];
+                this.columnisExtrafiled1 = base.Columns["isExtrafiled1"];
+                this.columnisExtrafield2 = base.Columns["isExtrafield2"];
+                this.columnisExtrafiled3 = base.Columns["isExtrafiled3"];
+                this.columnisExtrafield4 = base.Columns["isExtrafield4"];
+                this.columnisExtrafield5 = base.Columns["isExtrafield5"];
+                this.columnisExtrafile6 = base.Columns["isExtrafile6"];
+                this.columnisExtrafield7 = base.Columns["isExtrafield7"];
+                this.columnisExtrafield8 = base.Columns["isExtrafield8"];
+                this.columnisExtrafiled9 = base.Columns["isExtrafiled9"];
+                this.columnisExtrafiled10 = base.Columns["isExtrafiled10"];
+                this.columnfootercontent = base.Columns["footercontent"];
+                this.columnuseBillCompany = base.Columns["useBillCompany"];
+                this.columnBill_feature_id = base.Columns["Bill_feature_id"];
+                this.columnscompany_profile_id = base.Columns["scompany_profile_id"];
+                this.columnscompany_name = base.Columns["scompany_name"];
+                this.columnscompany_address = base.Columns["scompany_address"];
+                this.columnscompany_email_id = base.Columns["scompany_email_id"];
+                this.columnscomapny_phone = base.Columns["scomapny_phone"];
+                this.columnscompany_GST = base.Columns["scompany_GST"];
+                this.columnscompany_PAN = base.Columns["scompany_PAN"];
+                this.columnscompany_Logo = base.Columns["scompany_Logo"];
+                this.columnscompany_activate_code = base.Columns["scompany_activate_code"];
+                this.columnscompany_status = base.Columns["scompany_status"];
+                this.columnscompany_package_level = base.Columns["scompany_package_level"];
+                this.columnsSoftVersion = base.Columns["sSoftVersion"];
+                this.columnscompany_website = base.Columns["scompany_website"];
+                this.columnscompany_Watermark = base.Columns["scompany_Watermark"];
+                this.columnscompany_signature = base.Columns["scompany_signature"];
+                this.columninv_id = base.Columns["inv_id"];
+                this.columninv_type_id = base.Columns["inv_type_id"];
+                this.columninv_no = base.Columns["inv_no"];
+                this.columninv_date = base.Columns["inv_date"];
+                this.columninv_placeofsupply = base.Columns["inv_placeofsupply"];
+                this.columninv_billTo = base.Columns["inv_billTo"];
+                this.columninv_client_contact = base.Columns["inv_client_contact"];
+                this.columninv_client_name = base.Columns["inv_client_name"];
+                this.columninv_client_address = base.Columns["inv_client_address"];
+                this.columninv_client_GST = base.Columns["inv_client_GST"];
+                this.columninv_sold_by = base.Columns["inv_sold_by"];
+                this.columninv_client_id = base.Columns["inv_client_id"];
+                this.columninv_deliveryterms = base.Columns["inv_deliveryterms"];
+                this.columninv_remarks = base.Columns["inv_remarks"];
+                this.columninv_applydiscountallamount = base.Columns["inv_applydiscountallamount"];
+                this.columninv_applydisallper = base.Columns["inv_applydisallper"];
+                this.columninv_addreferNo = base.Columns["inv_addreferNo"];
+                this.columninv_refertype = base.Columns["inv_refertype"];
+                this.columninv_addshipping = base.Columns["inv_addshipping"];
+                this.columninv_vechile = base.Columns["inv_vechile"];
+                this.columninv_payment_date = base.Columns["inv_payment_date"];
+                this.columninv_payemnt_mode = base.Columns["inv_payemnt_mode"];
+                this.columninv_payemnt_extra_id = base.Columns["inv_payemnt_extra_id"];
+                this.columninv_sub_amount = base.Columns["inv_sub_amount"];
+                this.columninv_balance = base.Columns["inv_balance"];
+                this.columninv_status = base.Columns["inv_status"];
+                this.columninv_order_date = base.Columns["inv_order_date"];
+                this.columninv_order_no = base.Columns["inv_order_no"];
+                this.columninv_createdtime = base.Columns["inv_createdtime"];
+                this.columninv_updatedtime = base.Columns["inv_updatedtime"];
+                this.columninv_paid_amount = base.Columns["inv_paid_amount"];
+                this.columninv_grand_amonut = base.Columns["inv_grand_amonut"];
+                this.columninv_payment_extra_field = base.Columns["inv_payment_extra_field"];
+                this.columninv_gstamount = base.Columns["inv_gstamount"];
+                this.columninv_productQty = base.Columns["inv_productQty"];
+                this.columninv_roundoff = base.Columns["inv_roundoff"];
+                this.columnExpr1 = base.Columns["Expr1"];
+                this.columnExpr2 = base.Columns["Expr2"];
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591
