@@ -13,10 +13,283 @@ namespace LoginFrm {
     [global::System.Xml.Serialization.XmlRootAttribute("DalveMex_HAIDataSet3")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DalveMex_HAIDataSet3 : global::System.Data.DataSet {
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public DalveMex_HAIDataSet3() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitClass() {
+            this.DataSetName = "DalveMex_HAIDataSet3";
+            this.Namespace = "http://tempuri.org/DalveMex_HAIDataSet3.xsd";
+            base.Tables.Add(new INVOICE_REPORT_NEW_DATADataTable());
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            DalveMex_HAIDataSet3 ds = new DalveMex_HAIDataSet3();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            INVOICE_REPORT_NEW_DATADataTable.GetTypedTableSchema(xs);
+            return type;
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void INVOICE_REPORT_NEW_DATARowChangeEventHandler(object sender, INVOICE_REPORT_NEW_DATARowChangeEvent e);
         
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class INVOICE_REPORT_NEW_DATADataTable : global::System.Data.TypedTableBase<INVOICE_REPORT_NEW_DATARow> {
+
+            private global::System.Data.DataColumn columnsbank_id;
+
+            private global::System.Data.DataColumn columnsbank_name;
+
+            private global::System.Data.DataColumn columnsbank_account_no;
+
+            private global::System.Data.DataColumn columnsbank_ifsc;
+
+            private global::System.Data.DataColumn columnsbank_branch;
+
+            private global::System.Data.DataColumn columnsbank_acc_type;
+
+            private global::System.Data.DataColumn columnsbank_upi_data;
+
+            private global::System.Data.DataColumn columnsbank_status;
+
+            private global::System.Data.DataColumn columnsbank_account_name;
+
+            private global::System.Data.DataColumn columnsbank_isDefault;
+
+            private global::System.Data.DataColumn columnBP_id;
+
+            private global::System.Data.DataColumn columnBP_serialNo;
+
+            private global::System.Data.DataColumn columnBP_itemcode;
+
+            private global::System.Data.DataColumn columnBP_prodcutId;
+
+            private global::System.Data.DataColumn columnBP_Itemname;
+
+            private global::System.Data.DataColumn columnBP_UOM;
+
+            private global::System.Data.DataColumn columnBP_Quantity;
+
+            private global::System.Data.DataColumn columnBP_SalePrice;
+
+            private global::System.Data.DataColumn columnBP_Disc;
+
+            private global::System.Data.DataColumn columnBP_Tax;
+
+            private global::System.Data.DataColumn columnBP_Amount;
+
+            private global::System.Data.DataColumn columnBP_Description;
+
+            private global::System.Data.DataColumn columnBP_HSN;
+
+            private global::System.Data.DataColumn columnBP_InvoiceNo;
+
+            private global::System.Data.DataColumn columnBP_createdTime;
+
+            private global::System.Data.DataColumn columnBP_updatedtime;
+
+            private global::System.Data.DataColumn columnBP_GSTVAL;
+
+            private global::System.Data.DataColumn columnBP_Remark;
+
+            private global::System.Data.DataColumn columnisLogo;
+
+            private global::System.Data.DataColumn columnisWaterMArk;
+
+            private global::System.Data.DataColumn columnisPaidLabel;
+
+            private global::System.Data.DataColumn columnprimarycolor;
+
+            private global::System.Data.DataColumn columnsecondarycolor;
+
+            private global::System.Data.DataColumn columnisDriverfiled;
+
+            private global::System.Data.DataColumn columnisVechicleNo;
+
+            private global::System.Data.DataColumn columnisShippingCost;
+
+            private global::System.Data.DataColumn columnisDiscountCost;
+
+            private global::System.Data.DataColumn columnisSignature;
+
+            private global::System.Data.DataColumn columnisTaxInfo;
+
+            private global::System.Data.DataColumn columnisExtrafiled1;
+
+            private global::System.Data.DataColumn columnisExtrafield2;
+
+            private global::System.Data.DataColumn columnisExtrafiled3;
+
+            private global::System.Data.DataColumn columnisExtrafield4;
+
+            private global::System.Data.DataColumn columnisExtrafield5;
+
+            private global::System.Data.DataColumn columnisExtrafile6;
+
+            private global::System.Data.DataColumn columnisExtrafield7;
+
+            private global::System.Data.DataColumn columnisExtrafield8;
+
+            private global::System.Data.DataColumn columnisExtrafiled9;
+
+            private global::System.Data.DataColumn columnisExtrafiled10;
+
+            private global::System.Data.DataColumn columnfootercontent;
+
+            private global::System.Data.DataColumn columnuseBillCompany;
+
+            private global::System.Data.DataColumn columnBill_feature_id;
+
+            private global::System.Data.DataColumn columnscompany_profile_id;
+
+            private global::System.Data.DataColumn columnscompany_name;
+
+            private global::System.Data.DataColumn columnscompany_address;
+
+            private global::System.Data.DataColumn columnscompany_email_id;
+
+            private global::System.Data.DataColumn columnscomapny_phone;
+
+            private global::System.Data.DataColumn columnscompany_GST;
+
+            private global::System.Data.DataColumn columnscompany_PAN;
+
+            private global::System.Data.DataColumn columnscompany_Logo;
+
+            private global::System.Data.DataColumn columnscompany_activate_code;
+
+            private global::System.Data.DataColumn columnscompany_status;
+
+            private global::System.Data.DataColumn columnscompany_package_level;
+
+            private global::System.Data.DataColumn columnsSoftVersion;
+
+            private global::System.Data.DataColumn columnscompany_website;
+
+            private global::System.Data.DataColumn columnscompany_Watermark;
+
+            private global::System.Data.DataColumn columnscompany_signature;
+
+            private global::System.Data.DataColumn columninv_id;
+
+            private global::System.Data.DataColumn columninv_type_id;
+
+            private global::System.Data.DataColumn columninv_no;
+
+            private global::System.Data.DataColumn columninv_date;
+
+            private global::System.Data.DataColumn columninv_placeofsupply;
+
+            private global::System.Data.DataColumn columninv_billTo;
+
+            private global::System.Data.DataColumn columninv_client_contact;
+
+            private global::System.Data.DataColumn columninv_client_name;
+
+            private global::System.Data.DataColumn columninv_client_address;
+
+            private global::System.Data.DataColumn columninv_client_GST;
+
+            private global::System.Data.DataColumn columninv_sold_by;
+
+            private global::System.Data.DataColumn columninv_client_id;
+
+            private global::System.Data.DataColumn columninv_deliveryterms;
+
+            private global::System.Data.DataColumn columninv_remarks;
+
+            private global::System.Data.DataColumn columninv_applydiscountallamount;
+
+            private global::System.Data.DataColumn columninv_applydisallper;
+
+            private global::System.Data.DataColumn columninv_addreferNo;
+
+            private global::System.Data.DataColumn columninv_refertype;
+
+            private global::System.Data.DataColumn columninv_addshipping;
+
+            private global::System.Data.DataColumn columninv_vechile;
+
+            private global::System.Data.DataColumn columninv_payment_date;
+
+            private global::System.Data.DataColumn columninv_payemnt_mode;
+
+            private global::System.Data.DataColumn columninv_payemnt_extra_id;
+
+            private global::System.Data.DataColumn columninv_sub_amount;
+
+            private global::System.Data.DataColumn columninv_balance;
+
+            private global::System.Data.DataColumn columninv_status;
+
+            private global::System.Data.DataColumn columninv_order_date;
+
+            private global::System.Data.DataColumn columninv_order_no;
+
+            private global::System.Data.DataColumn columninv_createdtime;
+
+            private global::System.Data.DataColumn columninv_updatedtime;
+
+            private global::System.Data.DataColumn columninv_paid_amount;
+
+            private global::System.Data.DataColumn columninv_grand_amonut;
+
+            private global::System.Data.DataColumn columninv_payment_extra_field;
+
+            private global::System.Data.DataColumn columninv_gstamount;
+
+            private global::System.Data.DataColumn columninv_productQty;
+
+            private global::System.Data.DataColumn columninv_roundoff;
+
+            private global::System.Data.DataColumn columnExpr1;
+
+            private global::System.Data.DataColumn columnExpr2;
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event INVOICE_REPORT_NEW_DATARowChangeEventHandler INVOICE_REPORT_NEW_DATARowChanging;
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event INVOICE_REPORT_NEW_DATARowChangeEventHandler INVOICE_REPORT_NEW_DATARowChanged;
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event INVOICE_REPORT_NEW_DATARowChangeEventHandler INVOICE_REPORT_NEW_DATARowDeleting;
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event INVOICE_REPORT_NEW_DATARowChangeEventHandler INVOICE_REPORT_NEW_DATARowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public INVOICE_REPORT_NEW_DATADataTable() {
+                this.TableName = "INVOICE_REPORT_NEW_DATA";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -255,6 +528,40 @@ namespace LoginFrm {
                 this.columninv_roundoff = base.Columns["inv_roundoff"];
                 this.columnExpr1 = base.Columns["Expr1"];
                 this.columnExpr2 = base.Columns["Expr2"];
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class INVOICE_REPORT_NEW_DATARowChangeEvent : global::System.EventArgs {
+
+            private INVOICE_REPORT_NEW_DATARow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public INVOICE_REPORT_NEW_DATARowChangeEvent(INVOICE_REPORT_NEW_DATARow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public INVOICE_REPORT_NEW_DATARow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
     }
