@@ -53,6 +53,7 @@ namespace LoginFrm {
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         public delegate void QUOTE_REPORT_NEW_DATARowChangeEventHandler(object sender, QUOTE_REPORT_NEW_DATARowChangeEvent e);
+
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
