@@ -25,6 +25,7 @@ public static class Prompt
 
         // Cancelling or closing the window returns an empty string, so callers cannot tell a
         // cancel apart from an empty entry.
-        return prompt.ShowDialog() == DialogResult.OK ? textBox.Text : "";
+        using (prompt)
+            return prompt.ShowDialog() == DialogResult.OK ? textBox.Text : "";
     }
 }
